@@ -1,0 +1,7 @@
+namespace MvcApplication33.Models
+{
+    public class AutocompelteDetails
+    {
+        public string Userid { get; set; }
+    }
+}
