@@ -56,8 +56,8 @@ namespace MvcApplication33.Controllers
         public ActionResult Create(FormCollection collection)
         {
             var fName = Request.Form["fName"];
-            var cat = Request.Form["Userid"];
-            var dec = Request.Form["Address"];
+            var userid = Request.Form["Userid"];
+            var address = Request.Form["Address"];
             return RedirectToAction("Create");
            
         }
